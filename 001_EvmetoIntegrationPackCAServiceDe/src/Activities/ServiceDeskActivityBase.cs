@@ -136,6 +136,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Activities
 
         private Uri GetServerUri(string serverUrl)
         {
+            var bareHost = serverUrl.IndexOf(':') < 0;
             if (!serverUrl.StartsWith("http://") && !serverUrl.StartsWith("https://"))
             {
                 serverUrl = "http://{0}".FormatWith(serverUrl);
@@ -151,7 +152,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Activities
                 uriBuilder = new UriBuilder(serverUrl);
             }
 
-            if (uriBuilder.Port == -1 || uriBuilder.Uri.IsDefaultPort)
+            if (uriBuilder.Port == -1 || bareHost)
             {
                 uriBuilder.Port = 8080;
             }

@@ -25,7 +25,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Data
             yield return "application/vnd.oasis.opendocument.text";
             yield return "application/vnd.oasis.opendocument.spreadsheet";
             yield return "application/vnd.oasis.opendocument.presentation";
-            yield return "application/vnd.oasis.graphics";
+            yield return "application/vnd.oasis.opendocument.graphics";
             yield return "application/vnd.openxmlformats-officedocument.presentationml.presentation";
             yield return "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
             yield return "application/vnd.openxmlformats-officedocument.wordprocessingml.document";
@@ -53,7 +53,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Data
             yield return "video/mp4";
             yield return "video/ogg";
             yield return "video/quicktime";
-            yield return "video/x-ms-mwv";
+            yield return "video/x-ms-wmv";
         }
     }
 }

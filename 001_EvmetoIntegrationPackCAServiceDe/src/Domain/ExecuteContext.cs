@@ -251,15 +251,18 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         {
             if (assetHandle.IsNullOrEmpty())
             {
-                ExceptionFactory.RequiredInputMissingException("Object Handle");
+                throw ExceptionFactory.RequiredInputMissingException("Object Handle");
             }
 
             LogInfo("Update nr object {0}", assetHandle);
             ServiceDeskObject asset = GetMapper("nr").UpdateObject(assetHandle, this);
-            ExtensionInfo extensionInfo = GetExtensionInfo(assetHandle);
+            ExtensionInfo extensionInfo = _serviceDesk.GetExtensionInfo(assetHandle, new string[] {});
+            if (!extensionInfo.Name.IsNullOrEmpty())
+            {
+                ServiceDeskObject extension = UpdateExtension(extensionInfo);
+                asset.MergeAttributes(extension);
+            }
 
-            ServiceDeskObject extension = UpdateExtension(extensionInfo);
-            asset.MergeAttributes(extension);
             Publish(asset);
         }
 

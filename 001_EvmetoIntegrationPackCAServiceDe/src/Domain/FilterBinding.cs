@@ -57,9 +57,9 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
                     return "{0} != {1}".FormatWith(MapsTo, value);
 
                 case Relation.StringContains:
-                    return "{0} LIKE {1}".FormatWith(MapsTo, value);
+                    return "{0} LIKE '%{1}%'".FormatWith(MapsTo, EscapeQuotes(filterCriteria.Value.AsString()));
                 case Relation.StringDoesNotContain:
-                    return "{0} NOT LIKE {1}".FormatWith(MapsTo, value);
+                    return "{0} NOT LIKE '%{1}%'".FormatWith(MapsTo, EscapeQuotes(filterCriteria.Value.AsString()));
             }
 
             throw new ArgumentException("Relation is not supported.");

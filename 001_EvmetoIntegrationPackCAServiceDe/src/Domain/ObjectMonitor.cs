@@ -79,14 +79,14 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 
 				var lastModification = objectList.GetLastModified();
 				_timestamp = lastModification.ModifiedDate ?? end;
-				_objectCache = objectList;
+				_objectCache = _objectCache.Concat(objectList).Where(x => x.ModifiedDate >= _timestamp).ToList();
 
 				return objectList;
 			}
 		}
 
 		/// <summary>
-		/// Returns objects modified between the given dates which were not found in the previous pass.
+		/// Returns objects modified between the given dates which were not returned before.
 		/// </summary>
 		/// <param name="begin">Earliest modification date.</param>
 		/// <param name="end">Latest modification date.</param>
@@ -108,7 +108,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 		static DateTime _timestamp = DateTime.Now;
 
 		/// <summary>
-		/// List of objects found in the previous pass.
+		/// Objects already returned that were modified at or after the latest timestamp.
 		/// </summary>
 		static List<ServiceDeskObject> _objectCache = new List<ServiceDeskObject>();
 	}

@@ -105,7 +105,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
                 if (!string.IsNullOrEmpty(_value))
                     return As(Nullable.GetUnderlyingType(type));
                 else
-                    return string.Empty;
+                    return null;
             }
 
             if(type.IsEnum)

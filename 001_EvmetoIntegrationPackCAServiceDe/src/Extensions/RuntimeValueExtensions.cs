@@ -21,7 +21,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Extensions
                 case AttributeType.Date:
                     return value.AsUnixTime().ToString();
                 case AttributeType.Duration:
-                    return value.AsTimeSpan().ToString();
+                    return ((int)value.AsTimeSpan().TotalSeconds).ToString();
                 case AttributeType.Bool:
                     return value.AsBoolean() ? "1" : "0";
                 default:

@@ -80,7 +80,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
 
         protected virtual void Dispose(bool disposing)
         {
-            _client.freeListHandles(_sid, new int?[] { _listResult.listHandle });
+            if (disposing)
+                _client.freeListHandles(_sid, new int?[] { _listResult.listHandle });
         }
 
         ~QueryResult()

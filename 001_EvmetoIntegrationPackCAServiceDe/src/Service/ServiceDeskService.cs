@@ -336,12 +336,12 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
         #endregion
 
         /// <summary>
-        /// The USD server has an invalid SSL self-signed certificate, lets ignore it
+        /// Accepts only a certificate that passes the standard checks; a self-signed USD server certificate must be trusted on the machine.
         /// </summary>
         private static bool CustomCertificateValidation(object sender, X509Certificate cert, X509Chain chain,
                                                         SslPolicyErrors error)
         {
-            return true;
+            return error == SslPolicyErrors.None;
         }
 
         ~ServiceDeskService()

@@ -35,6 +35,17 @@ namespace Evmeto.Tests.Pack
         }
 
         [Fact]
+        public void CreateAssetOfAClassWithoutAnExtensionPublishesTheCi()
+        {
+            using (var server = ServerFixture.With("<nrf id='1102' sym='Printer' /><grc id='1203' type='Laser Printer' family='1102' />"))
+            {
+                var published = Runbook.Execute(Runbook.Activity<CreateAssetActivity>(server), Runbook.Request("Class", "Laser Printer", "Name", "prn01")).Published.Single();
+
+                Assert.Equal(new object[] { "prn01", "Laser Printer" }, new[] { published["Name"], published["Class"] });
+            }
+        }
+
+        [Fact]
         public void UpdateAssetChangesTheCiAndItsExtension()
         {
             var handle = (string)NewServer()["Persistent ID"];

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Security;
 using System.Reflection;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Activities;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Data;
@@ -27,9 +29,18 @@ namespace Evmeto.Tests.Pack
             Assert.Equal(4, activity.ObjectCount);
         }
 
+        [Fact]
+        public void ACertificateThatFailsTheStandardChecksIsRefused()
+        {
+            Runbook.Execute(Runbook.Activity<GetObjectsActivity>(_fixture.Server), Runbook.Request("Object Type", "Priority"));
+
+            Assert.False(ServicePointManager.ServerCertificateValidationCallback(null, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
+        }
+
         [Theory]
         [InlineData("sdhost", "http://sdhost:8080/axis/services/USD_R11_WebService")]
         [InlineData("https://sdhost:8443/usd", "https://sdhost:8443/usd")]
+        [InlineData("https://sdhost/usd", "https://sdhost/usd")]
         public void BareHostGetsSchemePortAndPath(string serverUrl, string expected)
         {
             var getServerUri = typeof(ServiceDeskActivityBase).GetMethod("GetServerUri", BindingFlags.NonPublic | BindingFlags.Instance);

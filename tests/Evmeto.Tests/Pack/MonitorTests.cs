@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Reflection;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Activities;
+using Evmeto.IntegrationPack.CA.ServiceDesk.Domain;
 using Microsoft.SystemCenter.Orchestrator.Integration;
 using Microsoft.SystemCenter.Orchestrator.Integration.Values;
 using ServiceDeskStandIn;
@@ -19,12 +21,18 @@ namespace Evmeto.Tests.Pack
             _server = fixture.Server;
         }
 
-        /// <summary>Starts Monitor Objects on critical incidents, every second, as a runbook server does.</summary>
         private Task<ActivityResponse> StartMonitor()
         {
+            return StartMonitor(_server, "1 - Critical");
+        }
+
+        /// <summary>Starts Monitor Objects on incidents of the priority (any, if null), every second, as a runbook server does.</summary>
+        private static Task<ActivityResponse> StartMonitor(ServiceDeskServer server, string priority)
+        {
             var request = Runbook.Request("Object Type", "Incident", "Monitor Interval (seconds)", "1");
-            request.Filters.Add("Priority", Relation.EqualTo, "1 - Critical");
-            var monitor = Task.Run(() => Runbook.Execute(Runbook.Activity<MonitorObjectsActivity>(_server), request));
+            if (priority != null)
+                request.Filters.Add("Priority", Relation.EqualTo, priority);
+            var monitor = Task.Run(() => Runbook.Execute(Runbook.Activity<MonitorObjectsActivity>(server), request));
             Thread.Sleep(1500);
             return monitor;
         }
@@ -48,6 +56,25 @@ namespace Evmeto.Tests.Pack
             var next = TicketJobTests.NewIncident(_server, "Priority", "1 - Critical");
 
             Assert.Equal(next, await Published(monitor));
+        }
+
+        [Fact]
+        public async Task ObjectsModifiedInTheSameSecondComeBackOnceAcrossPasses()
+        {
+            // both incidents modified at 2021-01-01 00:00:00 UTC; the monitors' shared timestamp before it
+            typeof(ObjectMonitor).GetField("_timestamp", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new DateTime(2020, 1, 1));
+            using (var server = ServerFixture.With(@"
+                <in id='901' ref_num='901' type='I' status='OP' priority='1' last_mod_dt='1609459200' />
+                <in id='902' ref_num='902' type='I' status='OP' priority='4' last_mod_dt='1609459200' />"))
+            {
+                Assert.Equal("in:901", await Published(StartMonitor(server, "1 - Critical")));
+                Assert.Equal("in:902", await Published(StartMonitor(server, null)));
+
+                var monitor = StartMonitor(server, null);
+                var next = TicketJobTests.NewIncident(server);
+
+                Assert.Equal(next, await Published(monitor));
+            }
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Xml.Linq;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Activities;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Data;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Domain;
@@ -27,6 +29,25 @@ namespace Evmeto.Tests.Pack
         public void Dispose()
         {
             Server.Dispose();
+        }
+
+        /// <summary>A started stand-in server seeded with SeedData.xml and the given records.</summary>
+        public static ServiceDeskServer With(string records)
+        {
+            var data = XElement.Load("SeedData.xml");
+            data.Add(XElement.Parse("<x>" + records + "</x>").Elements());
+            var path = Path.GetTempFileName();
+            data.Save(path);
+            try
+            {
+                var server = new ServiceDeskServer("ObjectTypes.xml", path);
+                server.Start();
+                return server;
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 

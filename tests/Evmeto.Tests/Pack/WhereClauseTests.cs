@@ -1,6 +1,7 @@
 using System;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Data;
 using Evmeto.IntegrationPack.CA.ServiceDesk.Domain;
+using Evmeto.IntegrationPack.CA.ServiceDesk.Extensions;
 using Microsoft.SystemCenter.Orchestrator.Integration;
 using Xunit;
 
@@ -15,8 +16,8 @@ namespace Evmeto.Tests.Pack
         [InlineData(Relation.LessThanOrEqualTo, "status <= 'OP'")]
         [InlineData(Relation.GreaterThan, "status > 'OP'")]
         [InlineData(Relation.GreaterThanOrEqualTo, "status >= 'OP'")]
-        [InlineData(Relation.StringContains, "status LIKE 'OP'")]
-        [InlineData(Relation.StringDoesNotContain, "status NOT LIKE 'OP'")]
+        [InlineData(Relation.StringContains, "status LIKE '%OP%'")]
+        [InlineData(Relation.StringDoesNotContain, "status NOT LIKE '%OP%'")]
         public void EachRelationHasItsOperator(Relation relation, string expected)
         {
             var binding = new FilterBinding("Status", "status");
@@ -35,6 +36,13 @@ namespace Evmeto.Tests.Pack
             var binding = new FilterBinding("A", "a", type);
 
             Assert.Equal(expected, binding.GenerateWhereClause(FilterCriteria.EqualTo("A", value)));
+        }
+
+        [Fact]
+        public void ValuesWrittenToTheServerTakeItsForm()
+        {
+            Assert.Equal("300", new RuntimeValue("00:05:00").AsAttributeValue(AttributeType.Duration));
+            Assert.Null(new RuntimeValue("").As<int?>());
         }
 
         [Fact]
