@@ -200,6 +200,11 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
                 CheckForMissingFields(objectType);
                 EnsureCommonNameAttributeIsAssigned(objectType);
                 CleanAttributes(objectType);
+            }
+
+            // Extensions copy their parent's fields once every parent is cleaned
+            foreach (var objectType in _objectTypes.Values)
+            {
                 CleanExtension(objectType);
             }
         }
@@ -314,9 +319,11 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
 
                 if (attribute.SrelTable.IsNotNullOrEmpty() && attribute.Lookup)
                 {
-                    var srel = _objectTypes[attribute.SrelTable];
-                    var srelCommonName = srel.Attributes.FirstOrDefault(x => x.Id == srel.CommonNameAttributeId);
-                    if (srelCommonName != null && srelCommonName.Derived)
+                    ObjectTypeModel srel;
+                    var srelCommonName = _objectTypes.TryGetValue(attribute.SrelTable, out srel)
+                        ? srel.Attributes.FirstOrDefault(x => x.Id == srel.CommonNameAttributeId)
+                        : null;
+                    if (srel == null || srelCommonName != null && srelCommonName.Derived)
                     {
                         attribute.Lookup = false;
                     }

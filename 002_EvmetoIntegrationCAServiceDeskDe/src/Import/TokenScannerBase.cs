@@ -1,7 +1,7 @@
 /*
  * Breaks text into tokens one line at a time. Scan numbers lines from 1 and stamps each token with
- * its line and a 1-based position, while ScanLine keeps stripping the first match from the rest of
- * the line. Both are lazy iterators, so no text is read until the caller enumerates.
+ * its line, while ScanLine keeps stripping the first match from the rest of the line and stamps its
+ * 1-based position, counting the characters it skips. Both are lazy iterators, so no text is read until the caller enumerates.
  */
 using System.Collections.Generic;
 using System.IO;
@@ -23,16 +23,10 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
                 while (line != null)
                 {
                     lineCount++;
-                    // Position restarts at 1 on every line and grows only by the lengths of the
-                    // tokens returned.
-                    var position = 1;
 
                     foreach (var token in this.ScanLine(line, scannerPatterns))
                     {
                         token.Line = lineCount;
-                        token.Position = position;
-
-                        position += token.Length;
                         yield return token;
                     }
 
@@ -46,12 +40,14 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
         {
             // Characters that no pattern matches are dropped one at a time and produce no token.
             // Each pattern must consume at least one character for this loop to advance.
+            var lineLength = input.Length;
             while (input.IsNotNullOrEmpty())
             {
                 Token token;
 
                 if (scannerPatterns.TryScan(input, out token))
                 {
+                    token.Position = lineLength - input.Length + 1;
                     input = input.Substring(token.Length);
                     yield return token;
                 }

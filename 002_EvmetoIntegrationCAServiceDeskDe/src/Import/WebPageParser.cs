@@ -118,12 +118,12 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
                     case "dtlCheckboxReadonly":
                     case "dtlCheckbox":
                     case "dtlDate":
-                    case "drlDateReadonly":
-                    case "dtlDropbown":
+                    case "dtlDateReadonly":
+                    case "dtlDropdown":
                     case "dtlHier":
                     case "dtlLookup":
-                    case "dtLookupReadonly":
-                    case "drlReadonly":
+                    case "dtlLookupReadonly":
+                    case "dtlReadonly":
                     case "dtlTextbox":
                     case "lsCol":
                         // With factoryName "cnt" and a macro holding attr=last_name and hdr="Last

@@ -44,7 +44,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
         {
             new ScannerPattern(WebToken.BeginElement, pattern: @"^<"),
             new ScannerPattern(WebToken.EndElement, pattern: @"^>"),
-            new ScannerPattern(WebToken.Attribute, pattern: @"^(\w+=(?:(?:\w+)|(?:""(?:.|s)*?)""))"),
+            new ScannerPattern(WebToken.Attribute, pattern: @"^(\w+=(?:(?:\w+)|(?:""(?:.|\s)*?)""))"),
             new ScannerPattern(WebToken.Identifier, pattern: @"^(\w+)"),
         };
     }

@@ -72,7 +72,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Model
                                 Readonly = Readonly
                             };
 
-            model.Attributes.AddRange(Attributes);
+            model.Attributes.AddRange(Attributes.Select(x => x.DeepClone()));
 
             return model;
         }

@@ -45,7 +45,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.ViewModel
             // placeholders must match the arguments, e.g. ConfirmOverwriteFile with the file name
             // as {0}; only an explicit Yes gives true.
             return MessageBox.Show(string.Format(CultureInfo.InvariantCulture, message, arguments), "Confirm", MessageBoxButton.YesNo, MessageBoxImage.Question,
-                                   MessageBoxResult.Cancel) == MessageBoxResult.Yes;
+                                   MessageBoxResult.No) == MessageBoxResult.Yes;
         }
 
         public void ShowErrorMessage(string message, params object[] arguments)

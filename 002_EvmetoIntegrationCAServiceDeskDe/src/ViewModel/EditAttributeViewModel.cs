@@ -146,12 +146,12 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.ViewModel
                 AttributeModel.SrelTable = value;
                 RaisePropertyChanged("SrelTable");
 
-                // An empty table clears Lookup; otherwise LookupEnabled is recomputed, so typing
-                // an id the repository does not know, such as a partial name, disables the Lookup
-                // box.
+                // An empty table clears and disables Lookup; otherwise LookupEnabled is recomputed,
+                // so typing an id the repository does not know, such as a partial name, disables
+                // the Lookup box.
                 if (SrelTable.IsNullOrEmpty())
                 {
-                    Lookup = false;
+                    Lookup = LookupEnabled = false;
                 }
                 else
                 {

@@ -71,7 +71,7 @@ namespace Evmeto.Tests.Designer
             Assert.Equal("readonly False required True lookup True/True derived False/False", Flags());
 
             dialog.SrelTable = "";
-            Assert.Equal("readonly False required True lookup False/True derived False/False", Flags());
+            Assert.Equal("readonly False required True lookup False/False derived False/False", Flags());
         }
 
         [Theory]

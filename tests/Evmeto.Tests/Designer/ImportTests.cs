@@ -56,11 +56,11 @@ namespace Evmeto.Tests.Designer
             {
                 "id: integer 'ID' srel= default= readonly",
                 "persistent_id: string 'Object Handle' srel= default= readonly",
-                "ref_num: string 'Ref Num' srel= default= required",
+                "ref_num: string 'Reference' srel= default= required",
                 "summary: string 'Short Description' srel= default= required",
                 "priority: srel 'Priority Level' srel=pri default=3 lookup",
-                "customer: srel 'Customer' srel=cnt default=",
-                "open_date: date 'Open Date' srel= default=NOW readonly",
+                "customer: srel 'Requester' srel=cnt default=",
+                "open_date: date 'Opened' srel= default=NOW readonly",
                 "time_spent: duration 'Time Spent' srel= default=",
                 "cost: double 'Cost' srel= default=",
                 "active: bool 'Active' srel= default=",
@@ -68,10 +68,11 @@ namespace Evmeto.Tests.Designer
                 "children: lrel 'Children' srel= default=",
                 "properties: lrel 'Properties' srel= default=",
                 "last_mod_dt: date 'Last Modified Date' srel= default= readonly",
-                "ci_uuid: uuid 'CI Uuid' srel= default=",
+                "ci_uuid: uuid 'Configuration Item' srel= default=",
                 "zcomment: string 'Zcomment' srel= default= local",
                 "cr_site: string 'Cr Site' srel= default= field=site_ref",
                 "zcategory: string 'Site Category' srel= default=none",
+                "zowner: srel 'Zowner' srel=zunknown default=",
             }, cr.Attributes.Select(Describe));
 
             var cnt = repository.FindObjectTypeById("cnt");

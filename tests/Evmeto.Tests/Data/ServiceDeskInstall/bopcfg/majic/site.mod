@@ -2,6 +2,7 @@
 OBJECT cr {
     ATTRIBUTES {
         zcategory STRING 40 ;
+        zowner SREL zunknown ;
     } ;
 } ;
 
