@@ -1,7 +1,8 @@
 /*
  * Breaks text into tokens one line at a time. Scan numbers lines from 1 and stamps each token with
  * its line, while ScanLine keeps stripping the first match from the rest of the line and stamps its
- * 1-based position, counting the characters it skips. Both are lazy iterators, so no text is read until the caller enumerates.
+ * 1-based position, counting the characters it skips. Both are lazy iterators, so no text is read
+ * until the caller enumerates.
  */
 using System.Collections.Generic;
 using System.IO;
