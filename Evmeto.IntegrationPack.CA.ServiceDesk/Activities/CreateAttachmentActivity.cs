@@ -9,7 +9,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Activities
     public class CreateAttachmentActivity : ServiceDeskActivityBase
     {
         [ActivityOutput("Document Repository", Description = "The name of the document repository that will store the attachment.")]
-        public string DocumentRepisitory { get; private set; }
+        public string DocumentRepository { get; private set; }
 
         [ActivityOutput("Object Handle", Description = "The handle of the object to attach the file to.")]
         public string ObjectHandle { get; private set; }
@@ -42,13 +42,13 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Activities
 
         protected override void Execute(IExecuteContext context)
         {
-            DocumentRepisitory = context.GetInputValue("Document Repository").AsString();
+            DocumentRepository = context.GetInputValue("Document Repository").AsString();
             ObjectHandle = context.GetInputValue("Object Handle").AsString();
             Description = context.GetInputValue("Description").AsString();
             SourceFile = context.GetInputValue("File Path").AsString();
 
             AttachmentHandle = context.CreateAttachment(
-                DocumentRepisitory,
+                DocumentRepository,
                 ObjectHandle,
                 Description,
                 SourceFile);

@@ -29,16 +29,16 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Data
             string objectHandle,
             string description,
             string assigneeId,
-            string groupHandle,
-            string organizationHandle,
+            string group,
+            string organization,
             string priority);
 
         string TransferTicket(
             string objectHandle,
             string description,
             string assigneeId,
-            string groupHandle,
-            string organizationHandle);
+            string group,
+            string organization);
 
         void CreateAsset();
         void UpdateAsset(string assetHandle);

@@ -40,6 +40,6 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Data
 
         string CloseTicket(string ticketHandle, string description);
         string CreateActivityLog(string ticketHandle, string description, string activityType, int timeSpent, bool isInternal);
-        string CreateAttachement(string repositoryHandle, string objectHandle, string description, string filePath);
+        string CreateAttachment(string repositoryHandle, string objectHandle, string description, string filePath);
     }
 }

@@ -77,7 +77,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Data
         public string DisplayName { get; set; }
         public string Id { get; private set; }
         public string Extends { get; set; }
-        public bool Visable { get; set; }
+        public bool Visible { get; set; }
         public bool Readonly { get; set; }
         public string RelAttribute { get; set; }
         public Attribute RelAttributeAttribute { get { return GetAttributeById(RelAttribute); } }

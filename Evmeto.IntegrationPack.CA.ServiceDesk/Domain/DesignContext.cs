@@ -89,10 +89,10 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain {
              * create the context for the extension object type.
              */
 
-            var grc = (string)GetSimpleMapper("grc").FindByCommonName(name).GetValue("family");
-            var nrf = (string)GetSimpleMapper("nrf").FindById(grc).GetValue("extension_name");
+            var familyId = (string)GetSimpleMapper("grc").FindByCommonName(name).GetValue("family");
+            var extensionObjectType = (string)GetSimpleMapper("nrf").FindById(familyId).GetValue("extension_name");
 
-            var mapper = GetMapper(nrf);
+            var mapper = GetMapper(extensionObjectType);
 
             return new PostObjectTypeDesignContext(this, mapper) { ExtensionMapper = true };
         }
@@ -294,7 +294,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain {
 
 
             public IPostObjectTypeDesignContext WithInputsForCreate() {
-                var required = _designContext.AddInputs(GetRequiredInputs());
+                _designContext.AddInputs(GetRequiredInputs());
 
                 var optional = _designContext.AddInputs(GetOptionalInputs());
                 optional.NotRequired();

@@ -16,8 +16,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain {
             get { return _repository.ObjectHandle; }
         }
 
-        public string CreateAttachement(string objectHandle, string description, string filePath) {
-            return _serviceDesk.CreateAttachement(ObjectHandle, objectHandle, description, filePath);
+        public string CreateAttachment(string objectHandle, string description, string filePath) {
+            return _serviceDesk.CreateAttachment(ObjectHandle, objectHandle, description, filePath);
         }
     }
 

@@ -29,7 +29,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain {
                 "There was a problem loading the schema file from '{0}. {1}'".FormatWith(path, details));
         }
 
-        public static InvalidActivityException CommonNameNotFoundFoundException(string name, string value) {
+        public static InvalidActivityException CommonNameNotFoundException(string name, string value) {
             return new InvalidActivityException(
                 "The value '{1}' is not a valid input for the '{0}' property".FormatWith(name, value ?? string.Empty));
         }

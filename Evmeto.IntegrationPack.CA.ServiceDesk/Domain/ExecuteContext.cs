@@ -64,8 +64,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         {
             LogInfo("Closing ticket {0}.", ticketHandle);
 
-            string close = _serviceDesk.CloseTicket(ticketHandle, description);
-            return GetActivityLogId(close);
+            string activityLogXml = _serviceDesk.CloseTicket(ticketHandle, description);
+            return GetActivityLogId(activityLogXml);
         }
 
         public string CreateAttachment(string repositoryName, string objectHandle, string description, string filePath)
@@ -74,7 +74,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 
             var documentRepositoryMapper = new DocumentRepositoryMapper(_serviceDesk, ObjectTypes);
             var repo = documentRepositoryMapper.FindByName(repositoryName);
-            return repo.CreateAttachement(objectHandle, description, filePath);
+            return repo.CreateAttachment(objectHandle, description, filePath);
         }
 
         public string EscalateTicket(string objectHandle, string description, string assigneeId, string group, string organization, string priority)
@@ -85,8 +85,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
             string grp = WithObjectType("grp").FindObjectHandleByCommonName(group);
             string org = WithObjectType("org").FindObjectHandleByCommonName(organization);
 
-            string escalate = _serviceDesk.Escalate(objectHandle, description, assignee, grp, org, pri);
-            return GetActivityLogId(escalate);
+            string activityLogXml = _serviceDesk.Escalate(objectHandle, description, assignee, grp, org, pri);
+            return GetActivityLogId(activityLogXml);
         }
 
         public string TransferTicket(string objectHandle, string description, string assigneeId, string group, string organization)
@@ -96,8 +96,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
             string grp = WithObjectType("grp").FindObjectHandleByCommonName(group);
             string org = WithObjectType("org").FindObjectHandleByCommonName(organization);
 
-            string transfer = _serviceDesk.Transfer(objectHandle, description, assignee, grp, org);
-            return GetActivityLogId(transfer);
+            string activityLogXml = _serviceDesk.Transfer(objectHandle, description, assignee, grp, org);
+            return GetActivityLogId(activityLogXml);
         }
 
         private string FindAssigneeHandleFromId(string id)
@@ -114,11 +114,11 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 
         public string GetActivityLogId(string objectXml)
         {
-            string handle, id;
+            string objectType, id;
             GetMapper("alg")
                 .ParseObject(objectXml)
                 .ObjectHandle
-                .TryParseObjectHandle(out handle, out id);
+                .TryParseObjectHandle(out objectType, out id);
 
             return id;
         }
@@ -174,12 +174,11 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
             {
                 try
                 {
-                    string objectHandle = _mappers.GetMapper(inputBinding.Srel).FindByCommonName(input.AsString()).ObjectHandle;
-                    return objectHandle;
+                    return _mappers.GetMapper(inputBinding.Srel).FindByCommonName(input.AsString()).ObjectHandle;
                 }
                 catch (ObjectNotFoundException)
                 {
-                    throw ExceptionFactory.CommonNameNotFoundFoundException(inputBinding.DisplayName, input.AsString());
+                    throw ExceptionFactory.CommonNameNotFoundException(inputBinding.DisplayName, input.AsString());
                 }
             }
 
@@ -189,8 +188,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         public string CreateActivityLog(ActivityType activityType, string objectHandle, string description, int timeSpent, bool isInternal)
         {
             LogInfo("Adding {0} activity to to ticket '{1}'.", activityType.Label, objectHandle);
-            string alg = _serviceDesk.CreateActivityLog(objectHandle, description, activityType.Code, timeSpent, isInternal);
-            return GetActivityLogId(alg);
+            string activityLogXml = _serviceDesk.CreateActivityLog(objectHandle, description, activityType.Code, timeSpent, isInternal);
+            return GetActivityLogId(activityLogXml);
         }
 
         public void Publish(ServiceDeskObject serviceDeskObject)
@@ -229,7 +228,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         {
             var mapper = GetMapper("nr");
             string[] values = mapper.GetAttributeValues(this).ToArray();
-            string[] attributes = mapper.GetAttributeNames().ToArray();
+            string[] attributes = mapper.GetAttributeNames();
             var serviceDeskResponse = _serviceDesk.CreateAsset(values, attributes);
             ServiceDeskObject asset = mapper.ParseObject(serviceDeskResponse.AssetXml);
             LogInfo("Created new Configuration Item with handle {0}.", serviceDeskResponse.AssetHandle);
@@ -316,8 +315,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
                 _context.LogInfo("Change the status of {0} with handle {1} to {2}.", _mapper.ObjectType.DisplayName, objectHandle, status);
                 var inputBinding = _mapper.Inputs.FirstOrDefault(x => x.InputName == "status");
                 var statusHandle = _context.GetMapper(inputBinding.Srel).FindByCommonName(status).ObjectHandle;
-                string change = _context._serviceDesk.ChangeStatus(String.Empty, objectHandle, statusHandle, description);
-                return _context.GetActivityLogId(change);
+                string activityLogXml = _context._serviceDesk.ChangeStatus(String.Empty, objectHandle, statusHandle, description);
+                return _context.GetActivityLogId(activityLogXml);
             }
 
             public ServiceDeskObject FindObjectByID(string id)

@@ -19,8 +19,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
             values.Add("type");
             values.Add("I");
             string[] attributes = GetAttributeNames();
-            string serviceDeskObject = ServiceDesk.CreateRequest(values.ToArray(), attributes);
-            return ParseObject(serviceDeskObject);
+            string xml = ServiceDesk.CreateRequest(values.ToArray(), attributes);
+            return ParseObject(xml);
         }
 
         protected override string GenerateWhereClause(IEnumerable<IFilterCriteria> filters)

@@ -12,9 +12,9 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 
         public override ServiceDeskObject CreateObject(IInputProvider inputProvider)
         {
-            var data = GetAttributeValues(inputProvider).ToArray();
-            var queries = GetAttributeNames();
-            var xml = ServiceDesk.CreateIssue(data, queries);
+            var values = GetAttributeValues(inputProvider).ToArray();
+            var names = GetAttributeNames();
+            var xml = ServiceDesk.CreateIssue(values, names);
             return ParseObject(xml);
         }
     }

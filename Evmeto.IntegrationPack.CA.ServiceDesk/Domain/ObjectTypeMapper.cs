@@ -65,9 +65,9 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         {
             var attributeValues = GetAttributeValues(inputProvider).ToArray();
             var attributeNames = GetAttributeNames();
-            var handle = _serviceDesk.CreateObject(ObjectType.Id, attributeValues, attributeNames);
+            var xml = _serviceDesk.CreateObject(ObjectType.Id, attributeValues, attributeNames);
 
-            return ParseObject(handle);
+            return ParseObject(xml);
         }
 
         public IEnumerable<ServiceDeskObject> FindObjects(IEnumerable<IFilterCriteria> filters)
@@ -157,9 +157,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
         public IEnumerable<ServiceDeskObject> ParseObjects(string xml)
         {
             var element = XElement.Parse(xml);
-            var objects = element.Elements("UDSObject").Select(ParseObject);
-
-            return objects;
+            return element.Elements("UDSObject").Select(ParseObject);
         }
 
         protected virtual string GenerateWhereClause(IEnumerable<IFilterCriteria> filters)

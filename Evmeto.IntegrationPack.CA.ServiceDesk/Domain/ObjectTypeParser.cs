@@ -6,7 +6,7 @@ using Evmeto.IntegrationPack.CA.ServiceDesk.Data;
 namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 {
     /// <summary>
-    /// Class which can parse an XML representation of a Service Desk metadataObjectType or a list of those types.
+    /// Class which can parse an XML representation of a Service Desk object type or a list of those types.
     /// </summary>
     public static class ObjectTypeParser
     {
@@ -33,7 +33,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
                             CommonName = (string)element.Attribute("commonName"),
                             ModifiedDate = (string)element.Attribute("modifiedDate"),
                             Extends = (string)element.Attribute("extends") ?? string.Empty,
-                            Visable = ((bool?)element.Attribute("visible")) ?? true,
+                            Visible = ((bool?)element.Attribute("visible")) ?? true,
                             Readonly = ((bool?)element.Attribute("readonly")) ?? false,
                             DisplayName = (string)element.Element("displayName")
                         };

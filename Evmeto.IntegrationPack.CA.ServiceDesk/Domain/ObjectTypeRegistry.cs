@@ -20,14 +20,14 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Domain
 
         public IEnumerable<ObjectType> VisibleObjectTypes
         {
-            get { return AllObjectTypes.Where(x => x.Visable)
+            get { return AllObjectTypes.Where(x => x.Visible)
                                        .Where(x => x.Extends.IsNullOrEmpty())
                                        .Where(IsWellFormed); }
         }
 
         public IEnumerable<ObjectType> ExtensionObjectTypes
         {
-            get { return AllObjectTypes.Where(x => x.Visable)
+            get { return AllObjectTypes.Where(x => x.Visible)
                                        .Where(x => x.Extends.IsNotNullOrEmpty())
                                        .Where(IsWellFormed);  }            
         }

@@ -89,9 +89,9 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Extensions
 
         public static string ParseObjectId(this string objectHandle)
         {
-            string domain;
+            string objectType;
             string objectId;
-            return TryParseObjectHandle(objectHandle, out domain, out objectId)
+            return TryParseObjectHandle(objectHandle, out objectType, out objectId)
                 ? objectId
                 : string.Empty;
         }

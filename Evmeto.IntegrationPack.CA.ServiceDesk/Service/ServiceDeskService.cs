@@ -107,7 +107,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
             return _client.closeTicket(_sid, description ?? string.Empty, ticketHandle);
         }
 
-        public string CreateAttachement(string repositoryHandle, string objectHandle, string description, string filePath)
+        public string CreateAttachment(string repositoryHandle, string objectHandle, string description, string filePath)
         {
             using (var webService = new USD_WebService())
             {
@@ -118,7 +118,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                 var attachment =
                     new DimeAttachment(
                                        "application/octet-stream",
-                                       Microsoft.Web.Services2.Dime.TypeFormat.MediaType,
+                                       TypeFormat.MediaType,
                                        filePath);
                 context.Attachments.Add(attachment);
 
@@ -128,7 +128,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
 
         public string CreateIssue(string[] attributeValues, string[] attributes)
         {
-            var tips = string.Empty;
+            var issueNumber = string.Empty;
             var issueHandle = string.Empty;
             return _client.createIssue(
                                        _sid,
@@ -138,12 +138,12 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                                        string.Empty,
                                        attributes,
                                        ref issueHandle,
-                                       ref tips);
+                                       ref issueNumber);
         }
 
         public string CreateChangeOrder(string[] attributeValues, string[] attributes)
         {
-            var tips = string.Empty;
+            var changeOrderNumber = string.Empty;
             var changeOrderHandle = string.Empty;
             return _client.createChangeOrder(
                                              _sid,
@@ -153,12 +153,12 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                                              string.Empty,
                                              attributes,
                                              ref changeOrderHandle,
-                                             ref tips);
+                                             ref changeOrderNumber);
         }
 
         public string CreateRequest(string[] attributeValues, string[] attributes)
         {
-            var tips = string.Empty;
+            var requestNumber = string.Empty;
             var requestHandle = string.Empty;
             return _client.createRequest(
                                          _sid,
@@ -168,30 +168,30 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                                          string.Empty,
                                          attributes,
                                          ref requestHandle,
-                                         ref tips);
+                                         ref requestNumber);
         }
 
         public string CreateObject(string objectType, string[] attributeValues, string[] attributes)
         {
-            var result = string.Empty;
-            var handle = string.Empty;
+            var newHandle = string.Empty;
+            var objectXml = string.Empty;
             _client.createObject(
                                  _sid,
                                  objectType,
                                  attributeValues,
                                  attributes,
-                                 ref handle,
-                                 ref result);
+                                 ref objectXml,
+                                 ref newHandle);
 
-            return handle;
+            return objectXml;
         }
 
         public CreateAssetResponse CreateAsset(string[] attributeValues, string[] attributes)
         {
             var assetXml = string.Empty;
             var assetHandle = string.Empty;
-            var extensionobjectHandle = string.Empty;
-            var extensionobjectName = string.Empty;
+            var extensionObjectHandle = string.Empty;
+            var extensionObjectName = string.Empty;
 
             _client.createAsset(
                                 _sid,
@@ -199,8 +199,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                                 attributes,
                                 ref assetXml,
                                 ref assetHandle,
-                                ref extensionobjectHandle,
-                                ref extensionobjectName);
+                                ref extensionObjectHandle,
+                                ref extensionObjectName);
                 
             return new CreateAssetResponse()
             {
@@ -208,8 +208,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                 AssetHandle = assetHandle,
                 ExtensionInfo = new ExtensionInfo()
                 {
-                    Name = extensionobjectName,
-                    ObjectHandle = extensionobjectHandle
+                    Name = extensionObjectName,
+                    ObjectHandle = extensionObjectHandle
                 }
             };
         }
@@ -217,10 +217,10 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
         public TicketInfo CreateTicket(string description, string problemType, string userId, string assetHandle,
                                        string duplicationId)
         {
-            var ticket = string.Empty;
+            var ticketHandle = string.Empty;
             var ticketNumber = string.Empty;
-            var requestDefinition = string.Empty;
-            var activityNumber = string.Empty;
+            var userData = string.Empty;
+            var applicationData = string.Empty;
 
             _client.createTicket(
                                  _sid,
@@ -229,12 +229,12 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
                                  userId ?? string.Empty,
                                  assetHandle ?? string.Empty,
                                  duplicationId ?? string.Empty,
-                                 ref ticket,
+                                 ref ticketHandle,
                                  ref ticketNumber,
-                                 ref requestDefinition,
-                                 ref activityNumber);
+                                 ref userData,
+                                 ref applicationData);
 
-            return new TicketInfo(ticket, ticketNumber, requestDefinition);
+            return new TicketInfo(ticketHandle, ticketNumber, userData);
         }
 
         public string CreateActivityLog(string ticketHandle, string description, string activityType, int timeSpent,
@@ -316,7 +316,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.Service
             return binding;
         }
         
-        #region Dipose
+        #region Dispose
 
         public void Dispose()
         {

@@ -22,8 +22,8 @@ namespace Evmeto.Tests.Designer
             var types = PackParser.Load(path).ToDictionary(x => x.Id);
             File.Delete(path);
 
-            Assert.True(types["cr"].Visable);
-            Assert.False(types["pri"].Visable);
+            Assert.True(types["cr"].Visible);
+            Assert.False(types["pri"].Visible);
             Assert.Equal("Printer broken", types["cr"].Attributes.Single(x => x.Id == "summary").DefaultValue);
         }
     }
