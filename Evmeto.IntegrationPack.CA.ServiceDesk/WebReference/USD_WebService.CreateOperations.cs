@@ -334,8 +334,8 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.WebReference {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://www.ca.com/UnicenterServicePlus/ServiceDesk", ResponseNamespace="http://www.ca.com/UnicenterServicePlus/ServiceDesk", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("createAttachmentReturn", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string createAttachment([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int sid, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string repositoryHandle, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string objectHandle, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string description, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fileName) {
-            // fileName is sent only as a string value. The proxy reads and uploads no file
-            // content; it sends just these five values in order.
+            // fileName is sent only as a string value; the file's content travels as a DIME
+            // attachment that the caller adds to RequestSoapContext.
             object[] results = this.Invoke("createAttachment", new object[] {
                         sid,
                         repositoryHandle,

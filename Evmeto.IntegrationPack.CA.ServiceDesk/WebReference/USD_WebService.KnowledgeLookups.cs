@@ -696,8 +696,7 @@ namespace Evmeto.IntegrationPack.CA.ServiceDesk.WebReference {
         }
         
         /// <summary>
-        /// The last operation follows the same pattern: the callback is created on first use and
-        /// passed with userState to InvokeAsync.
+        /// The callback is created on first use and passed with userState to InvokeAsync.
         /// </summary>
         public void getPrioritiesAsync(int sid, object userState) {
             if ((this.getPrioritiesOperationCompleted == null)) {
