@@ -282,11 +282,11 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Extensions
         /// Limited to reference types. It throws ArgumentNullException, and the exception's text
         /// includes the given name.
         /// </summary>
-        public static void ThrowIfArgumentIsNull<T>(this T obj, string text) where T : class
+        public static void ThrowIfArgumentIsNull<T>(this T obj, string argumentName) where T : class
         {
             if (obj == null)
             {
-                throw new ArgumentNullException("The '{0}' argument is not allowed to be null".FormatWith(text));
+                throw new ArgumentNullException("The '{0}' argument is not allowed to be null".FormatWith(argumentName));
             }
         }
     }

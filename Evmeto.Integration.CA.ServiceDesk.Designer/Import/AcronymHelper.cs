@@ -27,7 +27,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
 
     public class AcronymHelper
     {
-        private static readonly List<AcronymScannerPattern> AcronumPatterns = new List<AcronymScannerPattern>
+        private static readonly List<AcronymScannerPattern> AcronymPatterns = new List<AcronymScannerPattern>
                                        {
                                            new AcronymScannerPattern(@"\bid\b", "ID") { IgnoreCase = true },
                                            new AcronymScannerPattern(@"\bci\b", "CI") { IgnoreCase = true },
@@ -48,7 +48,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
 
             var result = input;
 
-            foreach (var pattern in AcronumPatterns)
+            foreach (var pattern in AcronymPatterns)
             {
                 result = pattern.Scan(result);
             }

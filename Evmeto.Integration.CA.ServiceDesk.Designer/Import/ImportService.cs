@@ -127,7 +127,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
             parser.Parse(tokens);
 
             AddObjectTypes(parser.ObjectTypes);
-            _modifications.AddRange(parser.ModifyAttribute);
+            _modifications.AddRange(parser.AttributeModifications);
         }
 
         private void ApplyModifications()

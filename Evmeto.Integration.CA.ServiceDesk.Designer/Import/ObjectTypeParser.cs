@@ -21,7 +21,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
     public class ObjectTypeParser : ObjectParserBase
     {
         private readonly List<ObjectTypeModel> _objectTypes = new List<ObjectTypeModel>();
-        private readonly List<AttributeModification> _modifyAttribute = new List<AttributeModification>();
+        private readonly List<AttributeModification> _attributeModifications = new List<AttributeModification>();
 
         public IEnumerable<ObjectTypeModel> ObjectTypes
         {
@@ -31,11 +31,11 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
             }
         }
 
-        public IEnumerable<AttributeModification> ModifyAttribute
+        public IEnumerable<AttributeModification> AttributeModifications
         {
             get
             {
-                return _modifyAttribute;
+                return _attributeModifications;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
             var attribute = new AttributeModel(ExpectToken(MajicToken.Identifier));
             ParseAttributeProperties(attribute);
 
-            _modifyAttribute.Add(new AttributeModification(objectTypeId, attribute.Id)
+            _attributeModifications.Add(new AttributeModification(objectTypeId, attribute.Id)
             {
                 DisplayName = attribute.DisplayName,
                 Required = attribute.Required ? true : (bool?)null,

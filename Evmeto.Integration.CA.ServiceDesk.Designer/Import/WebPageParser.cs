@@ -159,11 +159,10 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
 
         private AttributeModification CreateInputModification(WebPageMacro macro, string factory)
         {
-            // The local factoryName holds the attr attribute. A macro missing attr or hdr yields
-            // null, and the caller skips it.
-            var factoryName = macro.Attributes.FirstOrDefault(x => x.Name.Equals("attr", StringComparison.InvariantCultureIgnoreCase));
+            // A macro missing attr or hdr yields null, and the caller skips it.
+            var attr = macro.Attributes.FirstOrDefault(x => x.Name.Equals("attr", StringComparison.InvariantCultureIgnoreCase));
 
-            if (factoryName == null)
+            if (attr == null)
             {
                 return null;
             }
@@ -175,7 +174,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
                 return null;
             }
 
-            return new AttributeModification(factory, factoryName.Value)
+            return new AttributeModification(factory, attr.Value)
             {
                 DisplayName = headerText.Value,
             };
@@ -199,9 +198,9 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
                 return null;
             }
 
-            var factoryName = macro.Attributes.FirstOrDefault(x => x.Name.Equals("attr", StringComparison.InvariantCultureIgnoreCase));
+            var attr = macro.Attributes.FirstOrDefault(x => x.Name.Equals("attr", StringComparison.InvariantCultureIgnoreCase));
 
-            if (factoryName == null)
+            if (attr == null)
             {
                 return null;
             }
@@ -215,7 +214,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Import
 
             // The extension value takes the place that the form's factory name has for input
             // macros, and the display name comes from heading rather than hdr.
-            return new AttributeModification(extension.Value, factoryName.Value)
+            return new AttributeModification(extension.Value, attr.Value)
             {
                 DisplayName = headerText.Value
             };

@@ -17,7 +17,7 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Interfaces
 
         string ShowOpenFileDialog(string defaultPath = null, string filter = null, bool multiSelect = false);
 
-        string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtention = true);
+        string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtension = true);
 
         string ShowFolderBrowser();
 

@@ -110,12 +110,10 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.Model
             _objectTypes.AddRange(types.OrderBy(x => x.Id));
             CleanObjectTypes();
 
-            var p = new ImportProgress()
+            progress.Report(new ImportProgress()
             {
                 Completed = true
-            };
-
-            progress.Report(p);
+            });
 
             return true;
         }

@@ -10,7 +10,6 @@ using System.Windows;
 using Evmeto.Integration.CA.ServiceDesk.Designer.Interfaces;
 using Evmeto.Integration.CA.ServiceDesk.Designer.View;
 using Microsoft.Win32;
-using EditObjectTypeView = Evmeto.Integration.CA.ServiceDesk.Designer.View.EditObjectTypeView;
 
 namespace Evmeto.Integration.CA.ServiceDesk.Designer.ViewModel
 {
@@ -78,14 +77,14 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.ViewModel
                 : fbd.SelectedPath;
         }
 
-        public string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtention = true)
+        public string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtension = true)
         {
-            // defaultPath pre-fills the file name box; with addExtention true and a defaultExt of
+            // defaultPath pre-fills the file name box; with addExtension true and a defaultExt of
             // xml, a typed name report comes back as report.xml.
             var sfd = new SaveFileDialog
                       {
                           FileName = defaultPath ?? string.Empty,
-                          AddExtension = addExtention,
+                          AddExtension = addExtension,
                           DefaultExt = defaultExt ?? string.Empty,
                           Filter = filter ?? string.Empty
                       };

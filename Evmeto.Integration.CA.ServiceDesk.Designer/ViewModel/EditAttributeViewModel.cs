@@ -258,8 +258,8 @@ namespace Evmeto.Integration.CA.ServiceDesk.Designer.ViewModel
             if (SrelTable.IsNullOrEmpty())
                 return false;
 
-            var modelField = _repository.FindObjectTypeById(SrelTable);
-            return modelField != null && !modelField.CommonAttribute.Derived;
+            var objectType = _repository.FindObjectTypeById(SrelTable);
+            return objectType != null && !objectType.CommonAttribute.Derived;
         }
 
         /// <summary>

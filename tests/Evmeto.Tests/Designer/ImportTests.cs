@@ -136,7 +136,7 @@ namespace Evmeto.Tests.Designer
             Assert.Equal("t 'T' a: string 'v'", string.Join(";", parser.ObjectTypes.Select(x =>
                 $"{x.Id} '{x.DisplayName}' {x.ForeignKeyAttributeId}{string.Join(",", x.Attributes.Select(a => $"{a} '{a.DefaultValue}'"))}")));
             Assert.Equal(new[] { "t.a A True ", "t.b   5" },
-                parser.ModifyAttribute.Select(x => $"{x.ObjectTypeId}.{x.AttributeId} {x.DisplayName} {x.Required} {x.Default}"));
+                parser.AttributeModifications.Select(x => $"{x.ObjectTypeId}.{x.AttributeId} {x.DisplayName} {x.Required} {x.Default}"));
         }
 
         [Theory]

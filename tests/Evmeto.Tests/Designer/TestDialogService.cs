@@ -44,7 +44,7 @@ namespace Evmeto.Tests.Designer
 
         public string ShowOpenFileDialog(string defaultPath = null, string filter = null, bool multiSelect = false) => OpenFile;
 
-        public string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtention = true) => SaveFile;
+        public string ShowSaveFileDialog(string defaultPath = null, string filter = null, string defaultExt = null, bool addExtension = true) => SaveFile;
 
         public string ShowFolderBrowser() => Folder;
 

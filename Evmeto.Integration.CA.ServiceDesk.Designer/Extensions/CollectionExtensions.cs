@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Evmeto.Integration.CA.ServiceDesk.Designer.Extension
+namespace Evmeto.Integration.CA.ServiceDesk.Designer.Extensions
 {
     public static class CollectionExtensions
     {
